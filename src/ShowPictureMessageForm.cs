@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace SelviZo
+{
+	public partial class ShowPictureMessageForm : Form
+	{
+		public ShowPictureMessageForm()
+		{
+			InitializeComponent();
+		}
+	}
+}
