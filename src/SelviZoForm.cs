@@ -1077,10 +1077,10 @@ namespace SelviZo
 			if (isLikedROSPage)
 			{
 				UnlockROSRewardInRegistry();
-				ShowOneMessage(LogType.MessageText, "獎勵解鎖成功!!!趕快開始遊戲.", "");
 				ShowOneMessage(LogType.DevelopmentLog, "ParseFacebookLikesData() call UnlockROSRewardInRegistry() completed.", "");
 
 				ROSRewardSuccess();
+				ShowOneMessage(LogType.MessageText, "獎勵解鎖成功!!!趕快開始遊戲.", "");
 			}
 
 			ShowOneMessage(LogType.DevelopmentLog, "ParseFacebookLikesData() end.", "");
@@ -1157,10 +1157,10 @@ namespace SelviZo
 			else
 			{
 				UnlockROSRewardInRegistry();
-				ShowOneMessage(LogType.MessageText, "獎勵解鎖成功!!!趕快開始遊戲.", "");
 				ShowOneMessage(LogType.DevelopmentLog, "TryLoginWeibo() call UnlockROSRewardInRegistry() completed.", "");
 
 				ROSRewardSuccess();
+				ShowOneMessage(LogType.MessageText, "獎勵解鎖成功!!!趕快開始遊戲.", "");
 			}
 			ShowOneMessage(LogType.DevelopmentLog, "TryLoginWeibo() done.", "");
 			#endregion
