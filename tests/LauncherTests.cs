@@ -213,13 +213,18 @@ namespace SelviZo.Tests
 			Assert.Equal("[INVENTORY]\n[KEEPERINCOUNTRY]\n Label=契約：紳士精神\n Amount=1\n[/KEEPERINCOUNTRY]\n[/INVENTORY]\n", DefaultTxt);
 		}
 
+		void UnlockOnWeiboTab(string screenName)
+		{
+			Get<TabControl>("tabWebBrowser").SelectedIndex = 2;
+			Get<TextBox>("tBoxWeiboName").Text = screenName;
+			Get<Button>("bWeiboProcess").PerformClick();
+		}
+
 		[Fact]
 		public void WeiboReward_FollowerPastTheFirstPage_UnlocksReward()
 		{
 			Start();
-			Get<TabControl>("tabWebBrowser").SelectedIndex = 2;
-			Get<TextBox>("tBoxWeiboName").Text = "follower";
-			Get<Button>("bWeiboProcess").PerformClick();
+			UnlockOnWeiboTab("follower");
 
 			AssertRewardUnlocked();
 		}
@@ -228,13 +233,10 @@ namespace SelviZo.Tests
 		public void WeiboReward_NotFollowingOrUnknown_AsksAndKeepsLocked()
 		{
 			Start();
-			Get<TabControl>("tabWebBrowser").SelectedIndex = 2;
-			Get<TextBox>("tBoxWeiboName").Text = "passer-by";
-			Get<Button>("bWeiboProcess").PerformClick();
+			UnlockOnWeiboTab("passer-by");
 			Assert.Contains("請幫關注中山立志傳微博", Status);
 
-			Get<TextBox>("tBoxWeiboName").Text = "";
-			Get<Button>("bWeiboProcess").PerformClick();
+			UnlockOnWeiboTab("");
 			Assert.Contains("我們沒有取得您微博任何資料", Status);
 
 			Assert.Null(RegistryValue("ROS_ALREADY_LIKE_FACEBOOK_PAGE"));
