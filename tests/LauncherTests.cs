@@ -36,12 +36,13 @@ namespace SelviZo.Tests
 
 		readonly string m_OldDirectory = Environment.CurrentDirectory;
 		readonly string m_Game = Path.Combine(Path.GetTempPath(), "SelviZo.Tests." + Guid.NewGuid().ToString("N"));
+		readonly string m_DefaultTxtPath;
 		SelviZoForm m_Form;
 
 		public LauncherTests()
 		{
 			DeleteRegistry();
-			Directory.CreateDirectory(Path.Combine(m_Game, "ROSMedia"));
+			m_DefaultTxtPath = Path.Combine(Directory.CreateDirectory(Path.Combine(m_Game, "ROSMedia")).FullName, "Default.txt");
 			WriteDefaultTxt("[INVENTORY]\n[/INVENTORY]\n");
 		}
 
@@ -72,7 +73,7 @@ namespace SelviZo.Tests
 			}
 		}
 
-		SelviZoForm Start()
+		void Start()
 		{
 			if (m_Form != null) m_Form.Dispose();
 			// a launch moves the process into the game's folder; the launcher starts in the install folder
@@ -80,7 +81,6 @@ namespace SelviZo.Tests
 			m_Form = new SelviZoForm();
 			m_Form.Show();
 			Pump(() => m_Form.m_SocialSelectForm != null);
-			return m_Form;
 		}
 
 		static void Pump(Func<bool> until)
@@ -105,12 +105,12 @@ namespace SelviZo.Tests
 
 		void WriteDefaultTxt(string text)
 		{
-			File.WriteAllText(Path.Combine(m_Game, "ROSMedia", "Default.txt"), text, Encoding.Unicode);
+			File.WriteAllText(m_DefaultTxtPath, text, Encoding.Unicode);
 		}
 
 		string DefaultTxt
 		{
-			get { return File.ReadAllText(Path.Combine(m_Game, "ROSMedia", "Default.txt")).Replace("\r\n", "\n"); }
+			get { return File.ReadAllText(m_DefaultTxtPath).Replace("\r\n", "\n"); }
 		}
 
 		void MakeFolders(params string[] folders)

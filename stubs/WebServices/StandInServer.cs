@@ -81,9 +81,10 @@ namespace WebServices
 			JToken answer = Answer(requestLine[0], url.Host + url.AbsolutePath, query, form, ref status);
 			Log.WriteLine("[WebServices] " + requestLine[0] + " " + url + " " + status);
 
-			byte[] reply = Encoding.UTF8.GetBytes(answer.Type == JTokenType.String ? (string)answer : answer.ToString());
+			bool isText = answer.Type == JTokenType.String;
+			byte[] reply = Encoding.UTF8.GetBytes(isText ? (string)answer : answer.ToString());
 			byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + (status == 200 ? " OK" : " Error") + "\r\nContent-Type: "
-				+ (answer.Type == JTokenType.String ? "text/plain" : "application/json") + "; charset=utf-8\r\nContent-Length: " + reply.Length + "\r\nConnection: close\r\n\r\n");
+				+ (isText ? "text/plain" : "application/json") + "; charset=utf-8\r\nContent-Length: " + reply.Length + "\r\nConnection: close\r\n\r\n");
 			stream.Write(head, 0, head.Length);
 			stream.Write(reply, 0, reply.Length);
 		}
@@ -107,25 +108,20 @@ namespace WebServices
 				JArray likes = (data["likes"][query["access_token"] ?? ""] as JArray) ?? new JArray();
 				return new JObject(new JProperty("data", new JArray(likes.Where(like => (string)like["id"] == pageId))));
 			}
-			if (hostAndPath == "api.weibo.com/2/users/show.json")
+			JToken userId = data["weibo_users"][query["screen_name"] ?? ""];
+			if (hostAndPath == "api.weibo.com/2/users/show.json" && userId != null)
 			{
-				JToken userId = data["weibo_users"][query["screen_name"] ?? ""];
-				if (userId != null)
-				{
-					return new JObject(new JProperty("id", userId), new JProperty("idstr", (string)userId), new JProperty("screen_name", query["screen_name"]));
-				}
-				status = 400;
-				return new JObject(new JProperty("error", "User does not exists!"), new JProperty("error_code", 20003));
+				return new JObject(new JProperty("id", userId), new JProperty("idstr", (string)userId), new JProperty("screen_name", query["screen_name"]));
 			}
-			if (hostAndPath == "api.weibo.com/2/friendships/followers/ids.json")
+			JArray followers = data["followers"][query["screen_name"] ?? ""] as JArray;
+			if (hostAndPath == "api.weibo.com/2/friendships/followers/ids.json" && followers != null)
 			{
-				JArray followers = data["followers"][query["screen_name"] ?? ""] as JArray;
-				if (followers != null)
-				{
-					int cursor = int.Parse(query["cursor"] ?? "0"), count = int.Parse(query["count"] ?? "50");
-					return new JObject(new JProperty("ids", new JArray(followers.Skip(cursor).Take(count))),
-						new JProperty("total_number", followers.Count));
-				}
+				int cursor = int.Parse(query["cursor"] ?? "0"), count = int.Parse(query["count"] ?? "50");
+				return new JObject(new JProperty("ids", new JArray(followers.Skip(cursor).Take(count))), new JProperty("total_number", followers.Count));
+			}
+			if (hostAndPath.StartsWith("api.weibo.com/2/"))
+			{
+				// Weibo answers a screen name that it does not know with an error status
 				status = 400;
 				return new JObject(new JProperty("error", "User does not exists!"), new JProperty("error_code", 20003));
 			}
