@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
+using System.Configuration; //設定檔
 using System.Diagnostics;
 using System.IO; //用來存取檔案
 using System.Net; //用來存取網路檔案
@@ -298,6 +299,10 @@ namespace SelviZo
 			{
 				ShowOneMessage(LogType.Warning, ex.Message, "");
 			}
+			catch (JsonException ex)
+			{
+				ShowOneMessage(LogType.Warning, ex.Message, "");
+			}
 
 			ShowOneMessage(LogType.DevelopmentLog, "TryFetchVersionFromDranetecCom() done.", "");
 		}
@@ -430,8 +435,7 @@ namespace SelviZo
 			}
 			catch (Exception e)
 			{
-				Console.WriteLine("Default.txt讀取失敗");
-				Console.WriteLine(e.Message);
+				ShowOneMessage(LogType.Warning, "Default.txt讀取失敗 " + e.Message, "");
 			}
 
 			if (isOperationSucceed)
@@ -440,7 +444,7 @@ namespace SelviZo
 				//寫入檔案NewDefault.txt
 				try
 				{
-					FileStream fs = new  FileStream(retPath, FileMode.CreateNew, FileAccess.Write, FileShare.None);
+					FileStream fs = new  FileStream(retPath, FileMode.Create, FileAccess.Write, FileShare.None);
 					using (StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.Unicode))
 					{
 						sw.Write(builder.ToString());
@@ -451,8 +455,7 @@ namespace SelviZo
 				}
 				catch(Exception e2)
 				{
-					Console.WriteLine("NewDefault.txt寫入失敗");
-					Console.WriteLine(e2.Message);
+					ShowOneMessage(LogType.Warning, "NewDefault.txt寫入失敗 " + e2.Message, "");
 				}
 			}
 
@@ -850,11 +853,13 @@ namespace SelviZo
 			ShowOneMessage(LogType.DevelopmentLog, "TryLoginFacebook() start.", "");
 #if true
 			String AppID = "FACEBOOK_APP_ID";
-			String AppSecret = "FACEBOOK_APP_SECRET";
+			String AppSecret = ConfigurationManager.AppSettings["FacebookAppSecret"];
 			String reqExtendPermissions = @"user_about_me,read_stream,user_likes";
 
 			WebClient webClient = new WebClient();
-			String retString = webClient.DownloadString("https://graph.facebook.com/oauth/access_token?client_id=" + AppID + "&client_secret=" + AppSecret + "&grant_type=client_credentials&fb_exchange_token=EXISTING_ACCESS_TOKEN");
+			var secretData = new System.Collections.Specialized.NameValueCollection();
+			secretData.Add("client_secret", AppSecret);
+			String retString = System.Text.Encoding.Default.GetString(webClient.UploadValues("https://graph.facebook.com/oauth/access_token?client_id=" + AppID + "&grant_type=client_credentials&fb_exchange_token=EXISTING_ACCESS_TOKEN", secretData));
 
 			String token = retString.Split('=')[1];
 
@@ -1093,10 +1098,10 @@ namespace SelviZo
 			ShowOneMessage(LogType.DevelopmentLog, "TryLoginWeibo() start.", "");
 
 			// init oauth
-			m_WeiboOauth = new NetDimension.Weibo.OAuth("WEIBO_APP_KEY", "WEIBO_APP_SECRET", "http://dranetec.example/");
+			m_WeiboOauth = new NetDimension.Weibo.OAuth("WEIBO_APP_KEY", ConfigurationManager.AppSettings["WeiboAppSecret"], "http://dranetec.example/");
 
 			// oauth by client login
-			m_WeiboOauth.ClientLogin("weibo-account@mail.example", "WEIBO_PASSWORD");
+			m_WeiboOauth.ClientLogin(ConfigurationManager.AppSettings["WeiboAccount"], ConfigurationManager.AppSettings["WeiboPassword"]);
 
 			// init client api
 			m_WeiboClient = new NetDimension.Weibo.Client(m_WeiboOauth);
