@@ -926,10 +926,10 @@ namespace SelviZo
 		private void webBrowserROS_Navigated(object sender, WebBrowserNavigatedEventArgs e)
 		{
 			// Success
-			FacebookOAuthResult m_FBresult;
-			if (m_FacebookClient.TryParseOAuthCallbackUrl(e.Url, out m_FBresult))
+			FacebookOAuthResult fbResult;
+			if (m_FacebookClient.TryParseOAuthCallbackUrl(e.Url, out fbResult))
 			{
-				FacebookOAuthResult = m_FBresult;
+				FacebookOAuthResult = fbResult;
 				DialogResult = FacebookOAuthResult.IsSuccess ? DialogResult.OK : DialogResult.No;
 				webBrowserROS.Hide();
 				timerWaitFacebookLogined.Enabled = true;
@@ -1009,53 +1009,53 @@ namespace SelviZo
 				return;
 			}
 
-			FacebookLikesTreeClass maxtir = null;
+			FacebookLikesTreeClass likes = null;
 
 			if (rosFanPageLikesObj.likes == null)
 			{
-				maxtir = JsonConvert.DeserializeObject<FacebookLikesTreeClass>(_String);
+				likes = JsonConvert.DeserializeObject<FacebookLikesTreeClass>(_String);
 			}
 			else
 			{
-				maxtir = rosFanPageLikesObj.likes;
+				likes = rosFanPageLikesObj.likes;
 			}
 
-			if(maxtir == null)
+			if(likes == null)
 			{
 				ShowOneMessage(LogType.Warning, "ParseFacebookLikesData() null == likes.", "");
 				ShowOneMessage(LogType.MessageText, "我們沒有取得臉書任何按讚的資料，請幫中山立志傳臉書網站按讚，或有一種可能是你設定了隱私權，這種情形請幫我們把臉書－＞個人頁面－＞電影－＞編輯隱私設定－＞調整為公開。", "");
 				return;
 			}
 
-			if (maxtir.data == null)
+			if (likes.data == null)
 			{
 				ShowOneMessage(LogType.Warning, "ParseFacebookLikesData() null == likes.data.", "");
 				return;
 			}
 
-			ShowOneMessage(LogType.DevelopmentLog, "likes.data.Length=" + maxtir.data.Length.ToString(), "");
-			for (int i = 0; i < maxtir.data.Length; i++)
+			ShowOneMessage(LogType.DevelopmentLog, "likes.data.Length=" + likes.data.Length.ToString(), "");
+			for (int i = 0; i < likes.data.Length; i++)
 			{
-				if (maxtir.data[i].id == null)
+				if (likes.data[i].id == null)
 				{
 					ShowOneMessage(LogType.Warning, "ParseFacebookLikesData() null == likes.data[i].id", "");
 					continue;
 				}
-				if (ROS_FACEBOOK_PAGE_ID == maxtir.data[i].id)
+				if (ROS_FACEBOOK_PAGE_ID == likes.data[i].id)
 				{
 					isLikedROSPage = true;
 					ShowOneMessage(LogType.DevelopmentLog, "ParseFacebookLikesData() found", "");
 					ShowOneMessage(LogType.DevelopmentLog, "+++++++++++ROS Like++++++++", "");
-					ShowOneMessage(LogType.DevelopmentLog, maxtir.data[i].category, "");
-					ShowOneMessage(LogType.DevelopmentLog, maxtir.data[i].name, "");
-					ShowOneMessage(LogType.DevelopmentLog, maxtir.data[i].id, "");
-					ShowOneMessage(LogType.DevelopmentLog, maxtir.data[i].created_time, "");
+					ShowOneMessage(LogType.DevelopmentLog, likes.data[i].category, "");
+					ShowOneMessage(LogType.DevelopmentLog, likes.data[i].name, "");
+					ShowOneMessage(LogType.DevelopmentLog, likes.data[i].id, "");
+					ShowOneMessage(LogType.DevelopmentLog, likes.data[i].created_time, "");
 					ShowOneMessage(LogType.DevelopmentLog, "+++++++++++ROS Like++++++++", "");
 					break;
 				}
 				else
 				{
-					ShowOneMessage(LogType.DevelopmentLog, "FACEBOOK Like:" + maxtir.data[i].name, "");
+					ShowOneMessage(LogType.DevelopmentLog, "FACEBOOK Like:" + likes.data[i].name, "");
 				}
 			}
 
@@ -1063,17 +1063,17 @@ namespace SelviZo
 			{
 				ShowOneMessage(LogType.MessageText, "我們沒有取得臉書任何按讚的資料，請幫中山立志傳網站按讚，或有一種可能是你設定了隱私權，這種情形請幫我們把臉書－＞個人頁面－＞電影－＞編輯隱私設定－＞調整為公開。", "");
 
-				if (maxtir.paging == null)
+				if (likes.paging == null)
 				{
 					ShowOneMessage(LogType.DevelopmentLog, "ParseFacebookLikesData() null == _obj.likes.paging", "");
 				}
-				else if (maxtir.paging.next == null)
+				else if (likes.paging.next == null)
 				{
 					ShowOneMessage(LogType.DevelopmentLog, "ParseFacebookLikesData() null == _obj.likes.paging.next", "");
 				}
 				else
 				{
-					ShowOneMessage(LogType.DevelopmentLog, "ParseFacebookLikesData() _obj.likes.paging=" + maxtir.paging.next, "");
+					ShowOneMessage(LogType.DevelopmentLog, "ParseFacebookLikesData() _obj.likes.paging=" + likes.paging.next, "");
 				}
 			}
 
