@@ -315,14 +315,14 @@ namespace SelviZo
 			{
 				return;
 			}
-			RegistryKey regKeyLocalMachineSoftware = currentUserKey.OpenSubKey("Software" , true);
-			if (regKeyLocalMachineSoftware == null)
+			RegistryKey regKeyCurrentUserSoftware = currentUserKey.OpenSubKey("Software" , true);
+			if (regKeyCurrentUserSoftware == null)
 				return;
 
-			RegistryKey regKeyDranetec = regKeyLocalMachineSoftware.OpenSubKey("Dranetec" , true);
+			RegistryKey regKeyDranetec = regKeyCurrentUserSoftware.OpenSubKey("Dranetec" , true);
 			if (regKeyDranetec == null)
 			{
-				regKeyDranetec = regKeyLocalMachineSoftware.CreateSubKey("Dranetec");
+				regKeyDranetec = regKeyCurrentUserSoftware.CreateSubKey("Dranetec");
 			}
 			if (regKeyDranetec != null)
 			{
@@ -355,11 +355,11 @@ namespace SelviZo
 			{
 				return isRewardedAtRegistry;
 			}
-			RegistryKey regKeyLocalMachineSoftware = currentUserKey.OpenSubKey("Software");
-			if (regKeyLocalMachineSoftware == null)
+			RegistryKey regKeyCurrentUserSoftware = currentUserKey.OpenSubKey("Software");
+			if (regKeyCurrentUserSoftware == null)
 				return isRewardedAtRegistry;
 
-			RegistryKey regKeyDranetec = regKeyLocalMachineSoftware.OpenSubKey("Dranetec" , true);
+			RegistryKey regKeyDranetec = regKeyCurrentUserSoftware.OpenSubKey("Dranetec" , true);
 			if (regKeyDranetec == null)
 			{
 				regKeyDranetec = currentUserKey.CreateSubKey("Dranetec");
@@ -619,11 +619,11 @@ namespace SelviZo
 			{
 				return;
 			}
-			RegistryKey regKeyLocalMachineSoftware = currentUserKey.OpenSubKey("Software");
-			if (regKeyLocalMachineSoftware == null)
+			RegistryKey regKeyCurrentUserSoftware = currentUserKey.OpenSubKey("Software");
+			if (regKeyCurrentUserSoftware == null)
 				return;
 
-			RegistryKey regKeyDranetec = regKeyLocalMachineSoftware.OpenSubKey("Dranetec", true);
+			RegistryKey regKeyDranetec = regKeyCurrentUserSoftware.OpenSubKey("Dranetec", true);
 			if (regKeyDranetec == null)
 			{
 				regKeyDranetec = currentUserKey.CreateSubKey("Dranetec", RegistryKeyPermissionCheck.ReadWriteSubTree);
