@@ -164,7 +164,7 @@ namespace SelviZo
 				DirectoryInfo info = new DirectoryInfo(m_ExecuteFolderFromLoader);
 				Environment.CurrentDirectory = info.Name;
 
-				String executablePath = @m_ExecuteFileFromExecuteFolder;
+				String executablePath = m_ExecuteFileFromExecuteFolder;
 				if (File.Exists(executablePath) == false)
 				{
 					executablePath = EXE_NAME;
@@ -393,9 +393,9 @@ namespace SelviZo
 			string lineString = "";
 			string LabelReward = " Amount=1";
 			//Default.txt讀取檔案
-			String path = @m_CurrentDirectory + @"\" + @ROSMEDIA + @"\" + @DEFAULT_NAME;
+			String path = m_CurrentDirectory + @"\" + ROSMEDIA + @"\" + DEFAULT_NAME;
 			//New檔案寫入路徑
-			String retPath = @m_CurrentDirectory + @"\" + @ROSMEDIA + @"\" + "New" + @DEFAULT_NAME;
+			String retPath = m_CurrentDirectory + @"\" + ROSMEDIA + @"\" + "New" + DEFAULT_NAME;
 			StringBuilder builder = new StringBuilder("" , 110000);
 
 			try
