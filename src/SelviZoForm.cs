@@ -481,12 +481,10 @@ namespace SelviZo
 
 			try
 			{
-				String uriString = ROC_PostLogin_Link;
+				var postData = new System.Collections.Specialized.NameValueCollection();
+				postData.Add("machine_id", _rocGUID);
 
-				var datastring = new System.Collections.Specialized.NameValueCollection();
-				datastring.Add("machine_id", _rocGUID);
-
-				var responsebytes = webClient.UploadValues(uriString, datastring);
+				var responsebytes = webClient.UploadValues(ROC_PostLogin_Link, postData);
 				retString = System.Text.Encoding.Default.GetString(responsebytes);
 				if (retString.Length != 0)
 				{
