@@ -724,7 +724,7 @@ namespace SelviZo
 				try
 				{
 					TryOpenROSLikePage();
-					tabWebBrowser.SelectedIndex = 2;
+					tabWebBrowser.SelectTab(tabPageROSWeibo);
 					ShowOneMessage(LogType.MessageText, "請登入微博，關注中山立志傳!!!", "");
 					ShowOneMessage(LogType.MessageText, "請在右邊的視窗填寫微博顯示名稱，按確定領取獎賞!!!", "");
 				}
@@ -740,7 +740,7 @@ namespace SelviZo
 		private void ROSRewardSuccess()
 		{
 			bTryUnlockROSReward.Visible = false;
-			tabWebBrowser.SelectedIndex = 0;
+			tabWebBrowser.SelectTab(tabPageDefault);
 			SelectMOD(ROSBUTTONKEY);
 			ModifyROSDefault_ForROSReward();
 			ShowROSPictureMessageForm();

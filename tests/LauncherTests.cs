@@ -215,7 +215,7 @@ namespace SelviZo.Tests
 
 		void UnlockOnWeiboTab(string screenName)
 		{
-			Get<TabControl>("tabWebBrowser").SelectedIndex = 2;
+			Get<TabControl>("tabWebBrowser").SelectTab("tabPageROSWeibo");
 			Get<TextBox>("tBoxWeiboName").Text = screenName;
 			Get<Button>("bWeiboProcess").PerformClick();
 		}
